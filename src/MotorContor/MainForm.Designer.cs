@@ -1,0 +1,75 @@
+using CCWin.SkinControl;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Net.NetworkInformation;
+using System.Text;
+using System.Timers;
+using System.Windows.Forms;
+
+namespace MotorContor
+{
+    public partial class MainForm : CCWin.Skin_Mac
+    {
+        private SkinButton skinButtonAxisEnable;
+        private SkinCheckBox checkBoxAxisRa;
+        private SkinCheckBox checkBoxAxisRz;
+        private SkinCheckBox checkBoxAxisX;
+        private SkinCheckBox checkBoxAxisY;
+        private SkinCheckBox checkBoxAxisZ;
+        private SkinCheckBox checkBoxAxisA;
+        private SkinCheckBox checkBoxAxisRy;
+        private SkinCheckBox checkBoxAxisRx;
+        private IContainer components;
+
+        private void skinButtonAxisEnable_Click(object sender, EventArgs e)
+        {
+            List<SkinCheckBox> skinCheckBoxList = new List<SkinCheckBox>();
+            skinCheckBoxList.Add(checkBoxAxisX);
+            skinCheckBoxList.Add(checkBoxAxisY);
+            skinCheckBoxList.Add(checkBoxAxisZ);
+            skinCheckBoxList.Add(checkBoxAxisA);
+            skinCheckBoxList.Add(checkBoxAxisRx);
+            skinCheckBoxList.Add(checkBoxAxisRy);
+            skinCheckBoxList.Add(checkBoxAxisRz);
+            skinCheckBoxList.Add(checkBoxAxisRa);
+            string[] strEnableAxisCmdEnableList = { "AXIS_ENABLE(0)=0",
+                                           "AXIS_ENABLE(1)=0",
+                                           "AXIS_ENABLE(2)=0",
+                                           "AXIS_ENABLE(3)=0"};
+            string[] strEnableAxisCmdDisableList = { "AXIS_ENABLE(0)=1",
+                                           "AXIS_ENABLE(1)=1",
+                                           "AXIS_ENABLE(2)=1",
+                                           "AXIS_ENABLE(3)=1"};
+            StringBuilder stringBuilder = new StringBuilder();
+            for (int i = 0; i < skinCheckBoxList.Count; i++)
+            {
+                try
+                {
+                    if (skinCheckBoxList[i].Checked)
+                    {
+                        if (Global.motorCtrl.MotorGetAxisEnable(i) == 1)
+                        {
+                            Global.motorCtrl.MotorSetAxisEnable(i, 0);
+                        }
+                        else
+                        {
+                            Global.motorCtrl.MotorSetAxisEnable(i, 1);
+                        }
+                        skinButtonAxisEnable.Text = "使能切换";
+                    }
+                }
+                catch { }
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}
