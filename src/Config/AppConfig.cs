@@ -62,7 +62,7 @@ namespace Config
         /// </summary>
         private static void GetCultureStr()
         {
-            _config.CultureStr = XmlHelper.GetNodeValue("/Configuration/Culture", null);
+            _config.CultureStr = XmlHelper.GetNodeValue("/Configuration/Culture");
             if (string.IsNullOrEmpty(_config.CultureStr))
                 _config.CultureStr = "zh-CN";
         }
@@ -72,7 +72,7 @@ namespace Config
         private static void GetMCUPara()
         {
             // Stored as a string; getLimitInStateValue compares it to "0" and "1".
-            _config.mcu_atype = XmlHelper.GetNodeValue("/Configuration/CtrlParameter/McuAtype", null);
+            _config.mcu_atype = XmlHelper.GetNodeValue("/Configuration/CtrlParameter/McuAtype");
         }
 
 
@@ -80,9 +80,9 @@ namespace Config
         {
             // int.Parse throws if the node is missing or not an integer, which aborts the static
             // constructor.
-            _config.trackBarvalue1 =int.Parse( XmlHelper.GetNodeValue("/Configuration/CtrlParameter/TrackBarvalue1", null));
-            _config.trackBarvalue2 = int.Parse(XmlHelper.GetNodeValue("/Configuration/CtrlParameter/TrackBarvalue2", null));
-            _config.trackBarvalue3 = int.Parse(XmlHelper.GetNodeValue("/Configuration/CtrlParameter/TrackBarvalue3", null));
+            _config.trackBarvalue1 =int.Parse( XmlHelper.GetNodeValue("/Configuration/CtrlParameter/TrackBarvalue1"));
+            _config.trackBarvalue2 = int.Parse(XmlHelper.GetNodeValue("/Configuration/CtrlParameter/TrackBarvalue2"));
+            _config.trackBarvalue3 = int.Parse(XmlHelper.GetNodeValue("/Configuration/CtrlParameter/TrackBarvalue3"));
         }
         /// <summary>
         /// 保存MCU参数配置更改
@@ -201,7 +201,7 @@ namespace Config
         public static void GetCtrlParameter()
         {
             // 设置运动控制器IP地址
-            _config.ipAdder = XmlHelper.GetNodeValue("/Configuration/CtrlParameter/IPAdder", null);
+            _config.ipAdder = XmlHelper.GetNodeValue("/Configuration/CtrlParameter/IPAdder");
             string strXmlNode = "/Configuration/CtrlParameter";
             // Elements under CtrlParameter without attributes are skipped by GetParameter, so only
             // typed axis elements become entries.

@@ -350,7 +350,7 @@ namespace MotorContor
             // 
             this.hotKeySwitchTheme.Enabled = true;
             this.hotKeySwitchTheme.Key = System.Windows.Forms.Keys.T;
-            this.hotKeySwitchTheme.KeyModifier = CCWin.SkinControl.KeyModifiers.Alt;
+            this.hotKeySwitchTheme.KeyModifier = CCWin.SkinControl.KeyModifiers.Ctrl;
             this.hotKeySwitchTheme.Tag = null;
             this.hotKeySwitchTheme.HotKeyTrigger += new System.EventHandler<CCWin.SkinControl.HotKeyEventArgs>(this.hotKeySwitchTheme_HotKeyTrigger);
             // 
@@ -358,7 +358,7 @@ namespace MotorContor
             // 
             this.hotKeyBack.Enabled = true;
             this.hotKeyBack.Key = System.Windows.Forms.Keys.B;
-            this.hotKeyBack.KeyModifier = CCWin.SkinControl.KeyModifiers.Alt;
+            this.hotKeyBack.KeyModifier = CCWin.SkinControl.KeyModifiers.Ctrl;
             this.hotKeyBack.Tag = null;
             this.hotKeyBack.HotKeyTrigger += new System.EventHandler<CCWin.SkinControl.HotKeyEventArgs>(this.hotKeyBack_HotKeyTrigger);
             // 

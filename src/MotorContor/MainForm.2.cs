@@ -1,12 +1,8 @@
 using CCWin;
 using CCWin.SkinControl;
 using MotorContor.FormGCode;
-using MotorContor.FormJog;
 using MotorContor.FormMenu;
 using MotorContor.FormParaSet;
-using MotorContor.Log;
-using MotorContor.MotorCtrl;
-using MotorContor.TipInfo;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -605,6 +601,7 @@ namespace MotorContor
         /// <param name="e"></param>
         private void MainForm_Load(object sender, EventArgs e)
         {
+            textBox_IP.Text = Config.AppConfig.Config.ipAdder;
         }
 
         /// <summary>

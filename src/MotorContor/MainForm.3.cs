@@ -1,9 +1,6 @@
 using CCWin;
-using MotorContor.Config;
-using MotorContor.Entity;
-using MotorContor.Entity.Operation;
+using Config;
 using MotorContor.Enums;
-using MotorContor.Methods;
 using System;
 using System.Collections.Generic;
 using System.Linq;

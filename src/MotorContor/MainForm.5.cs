@@ -1,13 +1,9 @@
 using CCWin;
-using CCWin.Win32.Const;
-using CCWin.Win32;
 using CCWin.SkinControl;
 using CCWin.SkinClass;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using MotorContor.ControlClass;
-using MotorContor.Function;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Xml.Serialization;

@@ -11,17 +11,6 @@ namespace MotorContor
 {
     public partial class MainForm : CCWin.Skin_Mac
     {
-        private SkinButton skinButtonAxisEnable;
-        private SkinCheckBox checkBoxAxisRa;
-        private SkinCheckBox checkBoxAxisRz;
-        private SkinCheckBox checkBoxAxisX;
-        private SkinCheckBox checkBoxAxisY;
-        private SkinCheckBox checkBoxAxisZ;
-        private SkinCheckBox checkBoxAxisA;
-        private SkinCheckBox checkBoxAxisRy;
-        private SkinCheckBox checkBoxAxisRx;
-        private IContainer components;
-
         private void skinButtonAxisEnable_Click(object sender, EventArgs e)
         {
             List<SkinCheckBox> skinCheckBoxList = new List<SkinCheckBox>();

@@ -1,4 +1,4 @@
-using Config.AppConfig;
+using Config;
 using MotorContor.Enums;
 using MotorPosition.MotorDrive;
 using System;
