@@ -117,7 +117,8 @@ namespace cszmcaux
         public int Read(IntPtr handle, string name, int index, out double value)
         {
             value = 0;
-            name = name.Trim().ToUpperInvariant();
+            if (index < 0 && !SplitName(name, out name, out index)) return ErrParameter;
+            name = name.ToUpperInvariant();
             if (AxisValues.TryGetValue(name, out var axisValue))
             {
                 if (!ValidAxis(index)) return ErrParameter;
@@ -132,7 +133,7 @@ namespace cszmcaux
                 case "PWM_DUTY": return ReadItem(_pwmDuty, index, out value);
                 case "IP_ADDRESS":
                     byte[] b = _connections[handle.ToInt64()].GetAddressBytes();
-                    value = b[0] | (b[1] << 8) | (b[2] << 16) | ((long)b[3] << 24);
+                    value = (long)b[0] | ((long)b[1] << 8) | ((long)b[2] << 16) | ((long)b[3] << 24);
                     return Ok;
             }
             if (index >= 0) return ErrParameter;
@@ -143,7 +144,8 @@ namespace cszmcaux
         /// <summary>Writes a named value; the names are those of Read but for the read-only ones.</summary>
         public int Write(string name, int index, double value)
         {
-            name = name.Trim().ToUpperInvariant();
+            if (index < 0 && !SplitName(name, out name, out index)) return ErrParameter;
+            name = name.ToUpperInvariant();
             if (AxisValues.TryGetValue(name, out var axisValue))
             {
                 if (!ValidAxis(index) || axisValue.Set == null) return ErrParameter;
@@ -278,7 +280,7 @@ namespace cszmcaux
                     case "ID_HARDWARE": reply = "8000\n"; return Ok;
                     case "BASE": reply = string.Join(" ", _base) + "\n"; return Ok;
                 }
-                if (SplitName(query, out string name, out int index) && Read(handle, name, index, out double value) == Ok)
+                if (Read(handle, query, -1, out double value) == Ok)
                 {
                     reply = value.ToString("0.######", CultureInfo.InvariantCulture) + "\n";
                     return Ok;
@@ -287,9 +289,8 @@ namespace cszmcaux
             else
             {
                 int eq = text.IndexOf('=');
-                if (eq > 0 && SplitName(text.Substring(0, eq), out string name, out int index)
-                    && double.TryParse(text.Substring(eq + 1), NumberStyles.Float, CultureInfo.InvariantCulture, out double value)
-                    && Write(name, index, value) == Ok)
+                if (eq > 0 && double.TryParse(text.Substring(eq + 1), NumberStyles.Float, CultureInfo.InvariantCulture, out double value)
+                    && Write(text.Substring(0, eq), -1, value) == Ok)
                 {
                     reply = string.Empty;
                     return Ok;
