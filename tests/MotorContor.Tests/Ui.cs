@@ -129,3 +129,20 @@ namespace MotorContor.Tests
         }
     }
 }
+
+namespace MotorContor.Tests
+{
+    internal static class FileDialogs
+    {
+        /// <summary>Answers an open or save dialog with a file: types its path and presses the accept button.</summary>
+        public static void Choose(System.Windows.Forms.Form dialog, string path)
+        {
+            foreach (System.Windows.Forms.Control control in dialog.Controls)
+            {
+                var box = control as System.Windows.Forms.ComboBox;
+                if (box != null && box.DropDownStyle == System.Windows.Forms.ComboBoxStyle.DropDown) box.Text = path;
+            }
+            dialog.AcceptButton.PerformClick();
+        }
+    }
+}
