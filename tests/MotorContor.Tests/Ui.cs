@@ -109,9 +109,9 @@ namespace MotorContor.Tests
                     if (before.Contains(form) || seen.Contains(form) || !form.Visible) continue;
                     seen.Add(form);
                     captions.Add(form.Text);
-                    Action reply = () => { if (answer != null) answer(form); else form.Close(); };
-                    if (form.InvokeRequired) form.BeginInvoke(reply);
-                    else reply();
+                    // Answered from the dialog's own message loop, so that a dialog the answer opens
+                    // is seen by the next tick.
+                    form.BeginInvoke(new Action(() => { if (answer != null) answer(form); else form.Close(); }));
                 }
             };
             timer.Start();

@@ -1,0 +1,73 @@
+using Common.Xml;
+using MotorContor.Enums;
+using MotorPosition.MotorDrive;
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Xml;
+
+namespace MotorContor.Tests
+{
+    /// <summary>Keeps Config.xml and the loaded settings as they were, for tests that save settings.</summary>
+    internal sealed class ConfigSnapshot : IDisposable
+    {
+        public static readonly string ConfigFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config", "Config.xml");
+        private readonly string _text = File.ReadAllText(ConfigFile);
+        private readonly Dictionary<AxisEnum, MotorParameter> _axes = new Dictionary<AxisEnum, MotorParameter>();
+        private readonly string _mcuType = Config.AppConfig.Config.mcu_atype;
+        private readonly int[] _trackBars =
+        {
+            Config.AppConfig.Config.trackBarvalue1, Config.AppConfig.Config.trackBarvalue2, Config.AppConfig.Config.trackBarvalue3
+        };
+
+        public ConfigSnapshot()
+        {
+            foreach (var axis in Config.AppConfig.Config.dicMotorParameter)
+            {
+                MotorParameter copy = new MotorParameter();
+                copy.SetMotorPara(axis.Value);
+                _axes.Add(axis.Key, copy);
+            }
+        }
+
+        /// <summary>A value of Config.xml as the file holds it now.</summary>
+        public static string Saved(string node)
+        {
+            try
+            {
+                XmlDocument document = new XmlDocument();
+                document.LoadXml(File.ReadAllText(ConfigFile));
+                return document.SelectSingleNode("/Configuration/CtrlParameter/" + node).InnerText;
+            }
+            catch (Exception)
+            {
+                return null; // being written
+            }
+        }
+
+        public void Dispose()
+        {
+            foreach (var axis in _axes) Config.AppConfig.Config.dicMotorParameter[axis.Key].SetMotorPara(axis.Value);
+            Config.AppConfig.Config.mcu_atype = _mcuType;
+            Config.AppConfig.Config.trackBarvalue1 = _trackBars[0];
+            Config.AppConfig.Config.trackBarvalue2 = _trackBars[1];
+            Config.AppConfig.Config.trackBarvalue3 = _trackBars[2];
+            // Saving threads write the file once per value; put it back once they have finished.
+            Ui.WaitUntil(() =>
+            {
+                try
+                {
+                    File.WriteAllText(ConfigFile, _text);
+                    Ui.Pump(300);
+                    return File.ReadAllText(ConfigFile) == _text;
+                }
+                catch (IOException)
+                {
+                    return false;
+                }
+            });
+            XmlHelper.SetXmlDocument(Config.AppConfig.XmlPath);
+        }
+    }
+}
