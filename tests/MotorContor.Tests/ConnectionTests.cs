@@ -58,9 +58,12 @@ namespace MotorContor.Tests
         [Fact]
         public void TimerShowsWhatTheControllerReports()
         {
+            var para = Config.AppConfig.Config.dicMotorParameter[AxisEnum.AxisZ];
+            float encodeUnits = para.encodeUnits;
             using (MainWindow window = new MainWindow().Connect())
+            try
             {
-                var para = Config.AppConfig.Config.dicMotorParameter[AxisEnum.AxisZ];
+                para.encodeUnits = para.units / 2;
                 Global.motorCtrl.SetAxisCurPos(2, 1.5f, MotorEnum.Count);
                 Global.motorCtrl.SetAxisCurPos(2, 3f, MotorEnum.Encoder);
                 Global.motorCtrl.MotorSetLimitIn(2, new[] { 4, 5 });
@@ -72,7 +75,7 @@ namespace MotorContor.Tests
                 Assert.True(Ui.WaitUntil(() => window.Text("labAxisZCount") != "", 3000));
 
                 Assert.Equal("1.5000", window.Text("labAxisZCount"));
-                Assert.Equal((3f * para.encodeRstio).ToString("0.0000"), window.Text("labAxisZEncode"));
+                Assert.Equal("6.0000", window.Text("labAxisZEncode"));
                 Assert.Equal(para.speed.ToString(), window.Text("labSpeedAxisZ"));
                 Assert.Equal(para.units.ToString(), window.Text("labUnitsAxisZ"));
                 Assert.Equal("IN 4", window.Text("labRevInAxisZ"));
@@ -89,6 +92,10 @@ namespace MotorContor.Tests
                 Assert.Equal("0", window.Text("lbAHallValue"));
                 Global.motorCtrl.MotorStop(2);
                 Global.motorCtrl.MotorSetLimitIn(2, new[] { -1, -1 });
+            }
+            finally
+            {
+                para.encodeUnits = encodeUnits;
             }
         }
 
