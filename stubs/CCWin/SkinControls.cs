@@ -103,6 +103,15 @@ namespace CCWin.SkinControl
             Controls.Add(_skinTxt);
         }
 
+        /// <summary>
+        /// The inner box fills the frame, also when the frame is sized before it is placed.
+        /// </summary>
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            if (_skinTxt.Dock == DockStyle.Fill) _skinTxt.Bounds = ClientRectangle;
+        }
+
         public WaterTextBox SkinTxt
         {
             get { return _skinTxt; }

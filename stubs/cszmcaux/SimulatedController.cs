@@ -197,8 +197,8 @@ namespace cszmcaux
             ["REV_IN"] = Field(a => a.RevIn, (a, v) => a.RevIn = v),
             ["DATUM_IN"] = Field(a => a.DatumIn, (a, v) => a.DatumIn = v),
             ["ALM_IN"] = Field(a => a.AlmIn, (a, v) => a.AlmIn = v),
-            ["DPOS"] = new AxisValue { Get = (c, i) => c.Position(i, c.Now) + c._axes[i].DposOffset, Set = (c, i, v) => c._axes[i].DposOffset = v - c.Position(i, c.Now) },
-            ["MPOS"] = new AxisValue { Get = (c, i) => c.Position(i, c.Now) + c._axes[i].MposOffset, Set = (c, i, v) => c._axes[i].MposOffset = v - c.Position(i, c.Now) },
+            ["DPOS"] = new AxisValue { Get = (c, i) => Math.Round(c.Position(i, c.Now) + c._axes[i].DposOffset, 9), Set = (c, i, v) => c._axes[i].DposOffset = v - c.Position(i, c.Now) },
+            ["MPOS"] = new AxisValue { Get = (c, i) => Math.Round(c.Position(i, c.Now) + c._axes[i].MposOffset, 9), Set = (c, i, v) => c._axes[i].MposOffset = v - c.Position(i, c.Now) },
             ["AXISSTATUS"] = new AxisValue { Get = (c, i) => c.Status(i) },
             ["IDLE"] = new AxisValue { Get = (c, i) => c.IsIdle(i) ? -1 : 0 },
         };
