@@ -32,6 +32,27 @@ namespace cszmcaux
             return result;
         }
 
+        private static int Get(IntPtr handle, string name, int index, ref float value)
+        {
+            int result = Get(handle, name, index, out double read);
+            if (result == SimulatedController.Ok) value = (float)read;
+            return result;
+        }
+
+        private static int Get(IntPtr handle, string name, int index, ref int value)
+        {
+            int result = Get(handle, name, index, out double read);
+            if (result == SimulatedController.Ok) value = (int)read;
+            return result;
+        }
+
+        private static int Get(IntPtr handle, string name, int index, ref uint value)
+        {
+            int result = Get(handle, name, index, out double read);
+            if (result == SimulatedController.Ok) value = (uint)read;
+            return result;
+        }
+
         private static int Set(IntPtr handle, string name, int index, double value)
         {
             return Call(handle, () => Device.Write(name, index, value));
@@ -96,9 +117,7 @@ namespace cszmcaux
 
         public static int ZAux_Direct_GetVariablef(IntPtr handle, string pname, ref float pfValue)
         {
-            int result = Get(handle, pname, -1, out double value);
-            if (result == SimulatedController.Ok) pfValue = (float)value;
-            return result;
+            return Get(handle, pname, -1, ref pfValue);
         }
 
         public static int ZAux_Direct_SetUserVar(IntPtr handle, string pname, float fValue)
@@ -108,9 +127,7 @@ namespace cszmcaux
 
         public static int ZAux_Direct_GetIn(IntPtr handle, int ionum, ref uint piValue)
         {
-            int result = Get(handle, "IN", ionum, out double value);
-            if (result == SimulatedController.Ok) piValue = (uint)value;
-            return result;
+            return Get(handle, "IN", ionum, ref piValue);
         }
 
         public static int ZAux_Direct_GetInMulti(IntPtr handle, int startio, int endio, int[] piValue)
@@ -134,9 +151,7 @@ namespace cszmcaux
 
         public static int ZAux_Direct_GetOp(IntPtr handle, int ionum, ref uint piValue)
         {
-            int result = Get(handle, "OP", ionum, out double value);
-            if (result == SimulatedController.Ok) piValue = (uint)value;
-            return result;
+            return Get(handle, "OP", ionum, ref piValue);
         }
 
         public static int ZAux_Direct_SetPwmFreq(IntPtr handle, int ionum, float fValue)
@@ -146,9 +161,7 @@ namespace cszmcaux
 
         public static int ZAux_Direct_GetPwmFreq(IntPtr handle, int ionum, ref float pfValue)
         {
-            int result = Get(handle, "PWM_FREQ", ionum, out double value);
-            if (result == SimulatedController.Ok) pfValue = (float)value;
-            return result;
+            return Get(handle, "PWM_FREQ", ionum, ref pfValue);
         }
 
         public static int ZAux_Direct_SetPwmDuty(IntPtr handle, int ionum, float fValue)
@@ -158,9 +171,7 @@ namespace cszmcaux
 
         public static int ZAux_Direct_GetPwmDuty(IntPtr handle, int ionum, ref float pfValue)
         {
-            int result = Get(handle, "PWM_DUTY", ionum, out double value);
-            if (result == SimulatedController.Ok) pfValue = (float)value;
-            return result;
+            return Get(handle, "PWM_DUTY", ionum, ref pfValue);
         }
 
         #endregion
@@ -169,86 +180,62 @@ namespace cszmcaux
 
         public static int ZAux_Direct_GetDpos(IntPtr handle, int iaxis, ref float pfValue)
         {
-            int result = Get(handle, "DPOS", iaxis, out double value);
-            if (result == SimulatedController.Ok) pfValue = (float)value;
-            return result;
+            return Get(handle, "DPOS", iaxis, ref pfValue);
         }
 
         public static int ZAux_Direct_GetMpos(IntPtr handle, int iaxis, ref float pfValue)
         {
-            int result = Get(handle, "MPOS", iaxis, out double value);
-            if (result == SimulatedController.Ok) pfValue = (float)value;
-            return result;
+            return Get(handle, "MPOS", iaxis, ref pfValue);
         }
 
         public static int ZAux_Direct_GetSpeed(IntPtr handle, int iaxis, ref float pfValue)
         {
-            int result = Get(handle, "SPEED", iaxis, out double value);
-            if (result == SimulatedController.Ok) pfValue = (float)value;
-            return result;
+            return Get(handle, "SPEED", iaxis, ref pfValue);
         }
 
         public static int ZAux_Direct_GetUnits(IntPtr handle, int iaxis, ref float pfValue)
         {
-            int result = Get(handle, "UNITS", iaxis, out double value);
-            if (result == SimulatedController.Ok) pfValue = (float)value;
-            return result;
+            return Get(handle, "UNITS", iaxis, ref pfValue);
         }
 
         public static int ZAux_Direct_GetAtype(IntPtr handle, int iaxis, ref int piValue)
         {
-            int result = Get(handle, "ATYPE", iaxis, out double value);
-            if (result == SimulatedController.Ok) piValue = (int)value;
-            return result;
+            return Get(handle, "ATYPE", iaxis, ref piValue);
         }
 
         public static int ZAux_Direct_GetAxisEnable(IntPtr handle, int iaxis, ref int piValue)
         {
-            int result = Get(handle, "AXIS_ENABLE", iaxis, out double value);
-            if (result == SimulatedController.Ok) piValue = (int)value;
-            return result;
+            return Get(handle, "AXIS_ENABLE", iaxis, ref piValue);
         }
 
         public static int ZAux_Direct_GetAxisStatus(IntPtr handle, int iaxis, ref int piValue)
         {
-            int result = Get(handle, "AXISSTATUS", iaxis, out double value);
-            if (result == SimulatedController.Ok) piValue = (int)value;
-            return result;
+            return Get(handle, "AXISSTATUS", iaxis, ref piValue);
         }
 
         public static int ZAux_Direct_GetIfIdle(IntPtr handle, int iaxis, ref int piValue)
         {
-            int result = Get(handle, "IDLE", iaxis, out double value);
-            if (result == SimulatedController.Ok) piValue = (int)value;
-            return result;
+            return Get(handle, "IDLE", iaxis, ref piValue);
         }
 
         public static int ZAux_Direct_GetFwdIn(IntPtr handle, int iaxis, ref int piValue)
         {
-            int result = Get(handle, "FWD_IN", iaxis, out double value);
-            if (result == SimulatedController.Ok) piValue = (int)value;
-            return result;
+            return Get(handle, "FWD_IN", iaxis, ref piValue);
         }
 
         public static int ZAux_Direct_GetRevIn(IntPtr handle, int iaxis, ref int piValue)
         {
-            int result = Get(handle, "REV_IN", iaxis, out double value);
-            if (result == SimulatedController.Ok) piValue = (int)value;
-            return result;
+            return Get(handle, "REV_IN", iaxis, ref piValue);
         }
 
         public static int ZAux_Direct_GetDatumIn(IntPtr handle, int iaxis, ref int piValue)
         {
-            int result = Get(handle, "DATUM_IN", iaxis, out double value);
-            if (result == SimulatedController.Ok) piValue = (int)value;
-            return result;
+            return Get(handle, "DATUM_IN", iaxis, ref piValue);
         }
 
         public static int ZAux_Direct_GetAlmIn(IntPtr handle, int iaxis, ref int piValue)
         {
-            int result = Get(handle, "ALM_IN", iaxis, out double value);
-            if (result == SimulatedController.Ok) piValue = (int)value;
-            return result;
+            return Get(handle, "ALM_IN", iaxis, ref piValue);
         }
 
         public static int ZAux_Direct_SetSpeed(IntPtr handle, int iaxis, float fValue)
