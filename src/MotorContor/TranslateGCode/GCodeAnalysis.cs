@@ -1,5 +1,4 @@
 using Common.Log;
-using MotorContor.Enums;
 using System;
 using System.Collections.Generic;
 using System.Globalization;
