@@ -30,6 +30,8 @@ namespace MotorContor.Tests
             }
             finally
             {
+                // Any file named to XmlHelper becomes the one its path-less saves write to.
+                XmlHelper.SetXmlDocument(Config.AppConfig.XmlPath);
                 Directory.Delete(Path.GetDirectoryName(missing), true);
             }
         }
