@@ -1,3 +1,4 @@
+using Common.Log;
 using Common.Xml;
 using MotorContor.Enums;
 using MotorPosition.MotorDrive;
@@ -143,8 +144,10 @@ namespace Config
                             motorPara.Add((AxisEnum)Enum.Parse(typeof(AxisEnum), AxisTXT), para);
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        // An axis that can't be read is left out of the dictionary; the log says which.
+                        new Log4Net().WriteException(ex, ProgramType.Other, "GetParameter", desc.Name);
                     }
                 }
             }
@@ -185,6 +188,8 @@ namespace Config
                             XmlHelper.SetNodeValue("Axisname", motorPara[axisEnum].axisname, desc);
                             XmlHelper.SetNodeValue("ExtraZerodis", motorPara[axisEnum].extraZerodis.ToString(), desc);
                             XmlHelper.SetNodeValue("Homemode", motorPara[axisEnum].homemode.ToString(), desc);
+                            XmlHelper.SetNodeValue("Fwdlimit", motorPara[axisEnum].fwdlimit.ToString(), desc);
+                            XmlHelper.SetNodeValue("Revlimit", motorPara[axisEnum].revlimit.ToString(), desc);
 
 
                         }

@@ -381,6 +381,7 @@ namespace MotorContor
                         break;
                 }
             }
+            formSet.Dispose();
         }
 
         /// <summary>
@@ -416,18 +417,13 @@ namespace MotorContor
             Button but = sender as Button;
             if (but != null)
             {
-                // The stop is sent only when the button is released with the pointer still inside
-                // its client area.
-                bool bInclude = but.ClientRectangle.Contains(e.Location);
-                if (bInclude)
+                // The stop is sent on every release, also when the pointer has left the button.
+                int index = int.Parse(but.Tag.ToString());
+                // Stopping uses the same CurCacheMove mode as the Stop button and form
+                // closing.
+                Global.motorCtrl.MotorStop(index, MotorContor.Enums.MotorMode.CurCacheMove);
+                if (Global.motorCtrl.GetStatuevalue("Axislock") == 1)
                 {
-                    int index = int.Parse(but.Tag.ToString());
-                    // Stopping uses the same CurCacheMove mode as the Stop button and form
-                    // closing.
-                    Global.motorCtrl.MotorStop(index, MotorContor.Enums.MotorMode.CurCacheMove);
-                    if (Global.motorCtrl.GetStatuevalue("Axislock") == 1)
-                    {
-                    }
                 }
             }
         }
@@ -462,14 +458,10 @@ namespace MotorContor
             Button but = sender as Button;
             if (but != null)
             {
-                bool bInclude = but.ClientRectangle.Contains(e.Location);
-                if (bInclude)
+                int index = int.Parse(but.Tag.ToString());
+                Global.motorCtrl.MotorStop(index, MotorContor.Enums.MotorMode.CurCacheMove);
+                if (Global.motorCtrl.GetStatuevalue("Axislock") == 1)
                 {
-                    int index = int.Parse(but.Tag.ToString());
-                    Global.motorCtrl.MotorStop(index, MotorContor.Enums.MotorMode.CurCacheMove);
-                    if (Global.motorCtrl.GetStatuevalue("Axislock") == 1)
-                    {
-                    }
                 }
             }
         }

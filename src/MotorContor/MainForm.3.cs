@@ -182,9 +182,9 @@ namespace MotorContor
                         // The raw axis status is shown as four hex digits with an H suffix. For
                         // example, 42 is shown as "002AH".
                         lbAxisstatusX.Text = m_state.ToString("X4") + "H";
-                        // Reading indices 0 to 2 needs a list with at least three entries. An
-                        // empty or null list shows every lamp as gray.
-                        if (IoEnableList != null && IoEnableList.Count > 0)
+                        // Like the other axes, X needs all four entries before it shows inputs
+                        // and lamps. A shorter or null list shows every lamp as gray.
+                        if (IoEnableList != null && IoEnableList.Count == 4)
                         {
                             // The list order is reverse, forward, zero, which is why index 2 goes
                             // to the zero label and index 1 to the forward label.
@@ -216,8 +216,6 @@ namespace MotorContor
                     case AxisEnum.AxisY:
                         IoEnableList = Global.motorCtrl.getLimitInStateValue((int)AxisEnum.AxisY, ref position_type, ref m_state);
                         lbAxisstatusY.Text = m_state.ToString("X4") + "H";
-                        // The other axes need exactly four entries before they show inputs and
-                        // lamps.
                         if (IoEnableList != null && IoEnableList.Count == 4)
                         {
                             labRevInAxisY.Text = "IN " + IoEnableList[0].ToString();
@@ -412,6 +410,7 @@ namespace MotorContor
             // Subtracting 6 from the width and height leaves a margin inside the picture box. A
             // box smaller than 6 pixels in either direction gives a non-positive size.
             gra.FillEllipse(yellow, 0, 0, picBox.Width - 6, picBox.Height - 6);
+            yellow.Dispose();
             gra.Dispose();
         }
 
@@ -674,7 +673,7 @@ namespace MotorContor
                         // grid holding only that row writes an empty file.
                         for (int i = 0; i < dataGridRunCommand.Rows.Count - 1; i++)
                         {
-                            strmRW.WriteLine(dataGridRunCommand.Rows[i].Cells[1].Value.ToString());
+                            strmRW.WriteLine(dataGridRunCommand.Rows[i].Cells[1].Value?.ToString());
                         }
                     }
 
@@ -702,7 +701,7 @@ namespace MotorContor
                 {
                     for (int i = 0; i < dataGridRunCommand.Rows.Count - 1; i++)
                     {
-                        strmRW.WriteLine(dataGridRunCommand.Rows[i].Cells[1].Value.ToString());
+                        strmRW.WriteLine(dataGridRunCommand.Rows[i].Cells[1].Value?.ToString());
                     }
                 }
 

@@ -297,13 +297,22 @@ namespace MotorContor
             txtboxdisList.Add(textBoxDistanceAxisRz);
             txtboxdisList.Add(textBoxDistanceAxisRa);
 
+            // Every checked axis needs a number in both its boxes before any axis is sent.
+            for (int i = 0; i < checkboxlist.Count; i++)
+            {
+                float value;
+                if (checkboxlist[i].Checked && !(float.TryParse(txtboxspedList[i].Text, out value) && float.TryParse(txtboxdisList[i].Text, out value)))
+                {
+                    System.Windows.Forms.MessageBox.Show(checkboxlist[i].Text + "的速度或距离不是数字", "多轴运动操作", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+            }
             uint CheckCount = 0;
             for (int i = 0; i < checkboxlist.Count; i++)
             {
                 if (checkboxlist[i].Checked)
                 {
-                    // Speed is set before the move so the move uses it. float.Parse throws on an
-                    // empty or non-numeric box, and any axes already sent keep moving.
+                    // Speed is set before the move so the move uses it.
                     Global.motorCtrl.setSpeed(i, float.Parse(txtboxspedList[i].Text));
                     Global.motorCtrl.MovePoint(i, float.Parse(txtboxdisList[i].Text));
                     CheckCount++;
@@ -350,12 +359,12 @@ namespace MotorContor
             int[] axisRevlimit=new int[8];
             int[] axisFwdlimit = new int[8];
 
-            try
+            // Copies per-axis homing settings from config by index, 0 to 7 for X to Ra. A
+            // missing axis key throws and the empty catch skips that axis only, which keeps its
+            // default of zero.
+            for (int i = 0; i < checkboxlist.Count; i++)
             {
-                // Copies per-axis homing settings from config by index, 0 to 7 for X to Ra. A
-                // missing axis key throws and the empty catch stops the copy there. Every later
-                // axis then keeps its default of zero.
-                for (int i = 0; i < checkboxlist.Count; i++)
+                try
                 {
                     if (i == 0)
                     {
@@ -414,9 +423,9 @@ namespace MotorContor
                         fwdlimit[i] = Config.AppConfig.Config.dicMotorParameter[AxisEnum.AxisRa].fwdlimit;
                     }
                 }
-            }
-            catch
-            {
+                catch
+                {
+                }
             }
             
             

@@ -171,7 +171,7 @@ namespace MotorContor
             this.置顶指令,
             this.置底指令});
             this.menuOperDataGrid.ItemSplitter = System.Drawing.Color.FromArgb(((int)(((byte)(60)))), ((int)(((byte)(148)))), ((int)(((byte)(212)))));
-            this.menuOperDataGrid.Name = "menuSpeedSetting";
+            this.menuOperDataGrid.Name = "menuOperDataGrid";
             this.menuOperDataGrid.RadiusStyle = CCWin.SkinClass.RoundStyle.All;
             this.menuOperDataGrid.Size = new System.Drawing.Size(149, 120);
             this.menuOperDataGrid.SkinAllColor = true;

@@ -28,6 +28,12 @@ namespace MotorContor.Tests
                 Ui.Pump(100);
                 Assert.Equal(stoppedAt, Global.motorCtrl.GetAxisCurPos(1));
 
+                // Released after the pointer has left the button.
+                Ui.Raise(forward, "OnMouseDown", Ui.Mouse(MouseButtons.Left));
+                Ui.Raise(forward, "OnMouseUp", Ui.Mouse(MouseButtons.Left, -40, -40));
+                Assert.False(Global.motorCtrl.GetAxisIsRun(1));
+                stoppedAt = Global.motorCtrl.GetAxisCurPos(1);
+
                 Button negative = window.Get<Button>("btnYNegative");
                 Global.motorCtrl.setSpeed(1, 50);
                 var captions = Ui.WithDialogs(() => Ui.Raise(negative, "OnMouseDown", Ui.Mouse(MouseButtons.Left)));
@@ -66,6 +72,14 @@ namespace MotorContor.Tests
                 window.Check("checkBoxAxisRx", false);
                 Assert.Equal(new[] { "多轴运动操作" }, Ui.WithDialogs(() => window.Click("skinButton1")));
                 Assert.Equal(2f, Global.motorCtrl.GetAxisCurPos(0));
+
+                // A checked axis with an empty box: the warning, and no axis moves.
+                window.Check("checkBoxAxisRx");
+                window.Check("checkBoxAxisRy");
+                window.SetText("textBoxSpeedAxisRy", "");
+                Assert.Equal(new[] { "多轴运动操作" }, Ui.WithDialogs(() => window.Click("skinButton1")));
+                Assert.False(Global.motorCtrl.GetAxisIsRun(4));
+                Assert.Equal(-1.5f, Global.motorCtrl.GetAxisCurPos(4));
             }
         }
 
@@ -81,10 +95,18 @@ namespace MotorContor.Tests
                 Global.motorCtrl.SetAxisCurPos(6, 4);
                 Global.motorCtrl.MotorSetLimitIn(3, new[] { 6, 7 });
                 window.Check("checkBoxAxisA");
-
-                window.Click("skinButton33");
-
-                Assert.True(Ui.WaitUntil(() => Global.motorCtrl.GetStatuevalue("FS_LIMIT(3)") == para.fwdlimit, 8000));
+                // Settings without the Y axis leave the axes after it their own settings.
+                var axisY = Config.AppConfig.Config.dicMotorParameter[AxisEnum.AxisY];
+                Config.AppConfig.Config.dicMotorParameter.Remove(AxisEnum.AxisY);
+                try
+                {
+                    window.Click("skinButton33");
+                    Assert.True(Ui.WaitUntil(() => Global.motorCtrl.GetStatuevalue("FS_LIMIT(3)") == para.fwdlimit, 8000));
+                }
+                finally
+                {
+                    Config.AppConfig.Config.dicMotorParameter.Add(AxisEnum.AxisY, axisY);
+                }
                 Assert.Equal(0f, Global.motorCtrl.GetAxisCurPos(3, MotorEnum.Count));
                 Assert.Equal(0f, Global.motorCtrl.GetAxisCurPos(3, MotorEnum.Encoder));
                 Assert.Equal(para.revlimit, Global.motorCtrl.GetStatuevalue("RS_LIMIT(3)"));

@@ -109,6 +109,10 @@ namespace MotorContor.Tests
                     window.Get<DataGridView>("dataGridRunCommand").Rows[2].Cells[1].Value = "G04 2";
                     Assert.Equal(new[] { "文件保存" }, Ui.WithDialogs(() => window.Click("btnSave")));
                     Assert.Equal(new[] { "G00 X1 F20 ", "GWait X ", "G04 2" }, File.ReadAllLines(program));
+
+                    window.Get<DataGridView>("dataGridRunCommand").Rows[1].Cells[1].Value = null;
+                    Assert.Equal(new[] { "文件保存" }, Ui.WithDialogs(() => window.Click("btnSave")));
+                    Assert.Equal(new[] { "G00 X1 F20 ", "", "G04 2" }, File.ReadAllLines(program));
                 }
                 using (MainWindow window = new MainWindow())
                 {

@@ -1,7 +1,10 @@
 using Common.Log;
 using Common.Xml;
+using MotorPosition.MotorDrive;
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using System.Text;
 using Xunit;
 
@@ -30,8 +33,6 @@ namespace MotorContor.Tests
             }
             finally
             {
-                // Any file named to XmlHelper becomes the one its path-less saves write to.
-                XmlHelper.SetXmlDocument(Config.AppConfig.XmlPath);
                 Directory.Delete(Path.GetDirectoryName(missing), true);
             }
         }
@@ -43,17 +44,66 @@ namespace MotorContor.Tests
             string file = Path.Combine(folder, "Config.xml");
             Directory.CreateDirectory(folder);
             File.WriteAllText(file, "<Configuration><CtrlParameter><IPAdder>127.0.0.2</IPAdder></CtrlParameter></Configuration>");
+            string workingDirectory = Directory.GetCurrentDirectory();
+            string settings = File.ReadAllText(ConfigSnapshot.ConfigFile);
+            string address = Config.AppConfig.Config.ipAdder;
             try
             {
                 Assert.True(XmlHelper.SetNodeValue(file, "/Configuration/CtrlParameter/IPAdder", "127.0.0.3"));
                 Assert.Equal("127.0.0.3", XmlHelper.GetNodeValue(file, "/Configuration/CtrlParameter/IPAdder"));
                 Assert.False(XmlHelper.SetNodeValue(file, "/Configuration/CtrlParameter/NoSuchSetting", "1"));
                 Assert.Contains("127.0.0.3", File.ReadAllText(file));
+                Directory.SetCurrentDirectory(folder);
+                Assert.NotNull(XmlHelper.GetXmlDocument("Config.xml"));
+
+                // The other file leaves the program's own settings current.
+                Assert.Equal(address, XmlHelper.GetNodeValue("/Configuration/CtrlParameter/IPAdder"));
+                // Content without a file saves nowhere.
+                Assert.True(XmlHelper.SetXmlDocumentContent("<Configuration><Culture>en</Culture></Configuration>"));
+                Assert.False(XmlHelper.SetNodeValue("/Configuration/Culture", "fr"));
+                Assert.Equal(settings, File.ReadAllText(ConfigSnapshot.ConfigFile));
+            }
+            finally
+            {
+                Directory.SetCurrentDirectory(workingDirectory);
+                File.WriteAllText(ConfigSnapshot.ConfigFile, settings);
+                XmlHelper.SetXmlDocument(Config.AppConfig.XmlPath);
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void AxisSettingsKeepLimitsAndRatioAndLogUnreadableAxes()
+        {
+            var axisX = Config.AppConfig.Config.dicMotorParameter[MotorContor.Enums.AxisEnum.AxisX];
+            float fwdlimit = axisX.fwdlimit;
+            using (new ConfigSnapshot())
+            {
+                axisX.fwdlimit = 321;
+                Config.AppConfig.SetCtrlParameter();
+                Assert.Equal("321", ConfigSnapshot.Saved("AxisX/Fwdlimit"));
+                axisX.fwdlimit = fwdlimit;
+            }
+
+            MotorParameter para = new MotorParameter { encodeUnits = 500 };
+            para.SetMotorPara("1000", "1", "2", "3", "4", "5", "6");
+            Assert.Equal(2f, para.encodeRstio);
+
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xml");
+            File.WriteAllText(file, "<Configuration><CtrlParameter><AxisX type=\"AxisX\"><Units>ten</Units></AxisX></CtrlParameter></Configuration>");
+            try
+            {
+                XmlHelper.SetXmlDocument(file);
+                int logged = LogText("Other").Length;
+                var axes = new Dictionary<MotorContor.Enums.AxisEnum, MotorParameter>();
+                typeof(Config.AppConfig).GetMethod("GetParameter", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { "/Configuration/CtrlParameter", axes });
+                Assert.Empty(axes);
+                Assert.Contains("方法名:GetParameter", LogText("Other").Substring(logged));
             }
             finally
             {
                 XmlHelper.SetXmlDocument(Config.AppConfig.XmlPath);
-                Directory.Delete(folder, true);
+                File.Delete(file);
             }
         }
 

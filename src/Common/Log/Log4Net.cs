@@ -48,13 +48,7 @@ namespace Common.Log
         /// </summary>
         public long LogSaveDays
         {
-            // The getter resets the shared value to 10 on every read, so a value set earlier is
-            // never seen here.
-            get
-            {
-                _logSaveDays = 10;
-                return _logSaveDays;
-            }
+            get => _logSaveDays;
             set => _logSaveDays = value;
         }
         /// <summary>
@@ -231,7 +225,7 @@ namespace Common.Log
                             {
                                 EventLog.CreateEventSource("SOLNEVIA", "AlarmServer");
                             }
-                            EventLog.WriteEntry("AlarmServer", "单个日志文件已达上限！", EventLogEntryType.Error);
+                            EventLog.WriteEntry("SOLNEVIA", "单个日志文件已达上限！", EventLogEntryType.Error);
                             // Entries over the limit are reported to the event log and discarded
                             // rather than rotated to a new file.
                             return;

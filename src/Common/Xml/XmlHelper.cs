@@ -20,15 +20,9 @@ namespace Common.Xml
         {
             if (string.IsNullOrEmpty(xmlFileNamePath))
                 return null;
-            // Keeps the path in the static field that the path-less SetNodeValue later saves back
-            // to, so the last file loaded wins for every caller.
-            xmlFileName = string.Copy(xmlFileNamePath);
 
-            string floder = xmlFileNamePath;
-            string fileNmae = Path.GetFileName(xmlFileNamePath);
-            // Strips the file name text to get the folder; if that name also appears earlier in
-            // the path, every occurrence is removed.
-            floder = floder.Replace(fileNmae, "");
+            // The folder of the full path, so a bare file name gives the working directory.
+            string floder = Path.GetDirectoryName(Path.GetFullPath(xmlFileNamePath));
             // The folder is created even when the file is then found missing and null is returned.
             if (!Directory.Exists(floder))
             {
@@ -45,9 +39,10 @@ namespace Common.Xml
             {
                 XmlDocument xml = new XmlDocument();
                 xml.Load(xmlFileNamePath);
-                // Any successful load also replaces the shared current document, not just the one
-                // returned.
-                document = xml;
+                // A fresh load of the current file replaces the shared current document; another
+                // file leaves it and its path alone.
+                if (xmlFileNamePath == xmlFileName)
+                    document = xml;
                 return xml;
             }
         }
@@ -59,9 +54,19 @@ namespace Common.Xml
         /// <returns></returns>
         public static bool SetXmlDocument(string xmlFilePath)
         {
-            XmlDocument xmlDoc = GetXmlDocument(xmlFilePath);
+            XmlDocument xmlDoc = null;
+            try
+            {
+                xmlDoc = GetXmlDocument(xmlFilePath);
+            }
+            catch (XmlException ex)
+            {
+                log.WriteException(ex, ProgramType.Collect, "SetXmlDocument");
+            }
             if (xmlDoc != null)
             {
+                // The path-less SetNodeValue saves back to this file.
+                xmlFileName = xmlFilePath;
                 document = xmlDoc;
                 return true;
 
@@ -82,12 +87,13 @@ namespace Common.Xml
         /// <returns></returns>
         public static bool SetXmlDocumentContent(string xmlFileContent)
         {
-            // Content loaded this way leaves xmlFileName untouched, so a later path-less
-            // SetNodeValue saves to whichever file was loaded before.
+            // Content loaded this way has no file, so a later path-less SetNodeValue saves nowhere
+            // and returns false.
             XmlDocument xmlDoc = new XmlDocument();
             try
             {
                 xmlDoc.LoadXml(xmlFileContent);
+                xmlFileName = null;
                 document = xmlDoc;
                 return true;
             }
@@ -411,12 +417,11 @@ namespace Common.Xml
             try
             {
                 DataSet ds = GetXmlNodeByDS(xmlPath);
-                // A table name not present in the set gives null from Tables[dtName], not an empty
-                // table.
+                // A table name not present in the set gives an empty table, as the other failures do.
                 if (ds == null || ds.Tables.Count == 0)
                     return new DataTable();
                 else
-                    return ds.Tables[dtName];
+                    return ds.Tables[dtName] ?? new DataTable();
             }
             catch (System.Exception ex)
             {

@@ -179,7 +179,7 @@ namespace MotorPosition.MotorDrive
         /// <param name="strSRamp"></param>
         public void SetMotorPara(string strUnits, string strLSpeed, string strSpeed, string strAccel, string strDecel, string strCReep, string strSRamp)
         {
-            this._units = float.Parse(strUnits);
+            this.units = float.Parse(strUnits);
             this._lspeed = float.Parse(strLSpeed);
             this._speed = float.Parse(strSpeed);
             this._accel = float.Parse(strAccel);
