@@ -47,6 +47,7 @@ namespace MotorContor.Tests
             string workingDirectory = Directory.GetCurrentDirectory();
             string settings = File.ReadAllText(ConfigSnapshot.ConfigFile);
             string address = Config.AppConfig.Config.ipAdder;
+            using (new ConfigSnapshot())
             try
             {
                 Assert.True(XmlHelper.SetNodeValue(file, "/Configuration/CtrlParameter/IPAdder", "127.0.0.3"));
@@ -66,8 +67,6 @@ namespace MotorContor.Tests
             finally
             {
                 Directory.SetCurrentDirectory(workingDirectory);
-                File.WriteAllText(ConfigSnapshot.ConfigFile, settings);
-                XmlHelper.SetXmlDocument(Config.AppConfig.XmlPath);
                 Directory.Delete(folder, true);
             }
         }
