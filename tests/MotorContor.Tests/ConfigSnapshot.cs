@@ -46,6 +46,26 @@ namespace MotorContor.Tests
             }
         }
 
+        /// <summary>Config.xml once the saving threads have left it unchanged for a while.</summary>
+        public static string Settled()
+        {
+            string text = null;
+            Ui.WaitUntil(() =>
+            {
+                try
+                {
+                    string before = File.ReadAllText(ConfigFile);
+                    Ui.Pump(300);
+                    return (text = File.ReadAllText(ConfigFile)) == before && before.Length > 0;
+                }
+                catch (IOException)
+                {
+                    return false;
+                }
+            });
+            return text;
+        }
+
         public void Dispose()
         {
             foreach (var axis in _axes) Config.AppConfig.Config.dicMotorParameter[axis.Key].SetMotorPara(axis.Value);

@@ -49,7 +49,7 @@ namespace MotorContor.Tests
                 Assert.Equal(25.5f, Config.AppConfig.Config.dicMotorParameter[AxisEnum.AxisY].speed);
                 Assert.True(Ui.WaitUntil(() => ConfigSnapshot.Saved("AxisY/Speed") == "25.5" && ConfigSnapshot.Saved("AxisY/Homemode") == "4"));
 
-                string saved = System.IO.File.ReadAllText(ConfigSnapshot.ConfigFile);
+                string saved = ConfigSnapshot.Settled();
                 bool stayedOpen = false;
                 var captions = Ui.WithDialogs(() => btnMotorSet(window), dialog =>
                 {
