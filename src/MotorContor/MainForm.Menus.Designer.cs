@@ -15,7 +15,7 @@ namespace MotorContor
         /// <summary>
         /// Axis-selection tags hold axis counts, but speed-setting tags run 0 to 5 instead.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeMenus()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
             this.选择前3轴.Text = "选择前3轴";

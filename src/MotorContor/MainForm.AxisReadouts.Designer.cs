@@ -2,7 +2,7 @@ namespace MotorContor
 {
     public partial class MainForm : CCWin.Skin_Mac
     {
-        private void InitializeComponentPart5()
+        private void InitializeAxisReadouts()
         {
             lbAxisstatusRa.Text = "0";
             lbAxisstatusRz.AutoSize = true;

@@ -828,11 +828,11 @@ namespace MotorContor
             this.groupBoxRunPlan.Controls.Add(this.skinButton2);
             this.groupBoxRunPlan.Controls.Add(this.skinButton1);
             this.groupBoxRunPlan.Controls.Add(this.btnWait);
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
-            InitializeComponentPart6();
+            InitializeRunPlan();
+            InitializeMoveBoxes();
+            InitializeDebugAndLimits();
+            InitializeAxisReadouts();
+            InitializeMenus();
         }
     }
 }

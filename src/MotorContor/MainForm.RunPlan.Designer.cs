@@ -2,7 +2,7 @@ namespace MotorContor
 {
     public partial class MainForm : CCWin.Skin_Mac
     {
-        void InitializeComponentPart2()
+        void InitializeRunPlan()
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();

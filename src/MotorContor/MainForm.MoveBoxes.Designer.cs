@@ -1,6 +1,6 @@
 namespace MotorContor {
     public partial class MainForm : CCWin.Skin_Mac {
-        private void InitializeComponentPart3() {
+        private void InitializeMoveBoxes() {
             this.btnRun.NormlBack = null;
             this.btnRun.Radius = 4;
             this.btnRun.RoundStyle = CCWin.SkinClass.RoundStyle.All;

@@ -2,7 +2,7 @@ namespace MotorContor
 {
     public partial class MainForm : CCWin.Skin_Mac
     {
-        void InitializeComponentPart4()
+        void InitializeDebugAndLimits()
         {
             this.checkBoxAxisX.Name = "checkBoxAxisX";
             this.checkBoxAxisX.NormlBack = null;
