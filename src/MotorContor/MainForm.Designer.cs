@@ -22,15 +22,6 @@ namespace MotorContor
             skinCheckBoxList.Add(checkBoxAxisRy);
             skinCheckBoxList.Add(checkBoxAxisRz);
             skinCheckBoxList.Add(checkBoxAxisRa);
-            string[] strEnableAxisCmdEnableList = { "AXIS_ENABLE(0)=0",
-                                           "AXIS_ENABLE(1)=0",
-                                           "AXIS_ENABLE(2)=0",
-                                           "AXIS_ENABLE(3)=0"};
-            string[] strEnableAxisCmdDisableList = { "AXIS_ENABLE(0)=1",
-                                           "AXIS_ENABLE(1)=1",
-                                           "AXIS_ENABLE(2)=1",
-                                           "AXIS_ENABLE(3)=1"};
-            StringBuilder stringBuilder = new StringBuilder();
             for (int i = 0; i < skinCheckBoxList.Count; i++)
             {
                 try

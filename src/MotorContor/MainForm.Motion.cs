@@ -249,10 +249,10 @@ namespace MotorContor
             // Set the stop signal first so the run loop does not issue a new step after the axes
             // are stopped.
             Global.manualReset.Set();
-            foreach (AxisEnum item2 in Config.AppConfig.Config.dicMotorParameter.Keys)
+            foreach (AxisEnum axisEnum in Config.AppConfig.Config.dicMotorParameter.Keys)
             {
 
-                Global.motorCtrl.MotorStop((int)item2, MotorMode.CurCacheMove);
+                Global.motorCtrl.MotorStop((int)axisEnum, MotorMode.CurCacheMove);
                 // While the axis lock flag is 1, the link between axes 1 and 2 is re-established
                 // after the stop, so the binding outlasts a stop.
                 if (Global.motorCtrl.GetStatuevalue("Axislock") == 1)

@@ -406,11 +406,11 @@ namespace MotorContor
             // it, so the lamps have to be redrawn on every refresh.
             System.Drawing.Graphics gra = picBox.CreateGraphics();
             gra.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;               //抗锯齿
-            System.Drawing.Brush yellow = new System.Drawing.SolidBrush(color);
+            System.Drawing.Brush brush = new System.Drawing.SolidBrush(color);
             // Subtracting 6 from the width and height leaves a margin inside the picture box. A
             // box smaller than 6 pixels in either direction gives a non-positive size.
-            gra.FillEllipse(yellow, 0, 0, picBox.Width - 6, picBox.Height - 6);
-            yellow.Dispose();
+            gra.FillEllipse(brush, 0, 0, picBox.Width - 6, picBox.Height - 6);
+            brush.Dispose();
             gra.Dispose();
         }
 
@@ -532,7 +532,7 @@ namespace MotorContor
         /// </summary>
         private void getdrive_able()
         {
-            System.Windows.Forms.PictureBox[] picBoxAlrmwarnAxis = new System.Windows.Forms.PictureBox[8] { picBoxDriveableAxisX,picBoxDriveableAxisY,
+            System.Windows.Forms.PictureBox[] picBoxDriveableAxis = new System.Windows.Forms.PictureBox[8] { picBoxDriveableAxisX,picBoxDriveableAxisY,
                 picBoxDriveableAxisZ, picBoxDriveableAxisA,picBoxDriveableAxisRx,picBoxDriveableAxisRy,
                 picBoxDriveableAxisRz,picBoxDriveableAxisRa};
 
@@ -542,11 +542,11 @@ namespace MotorContor
                 // shows green and a clear bit shows gray.
                 if (((int)Global.motorCtrl.GetStatuevalue("Drive_able") & (1 << (int)i)) == 0)
                 {
-                    dramEllipse(picBoxAlrmwarnAxis[(int)i], System.Drawing.Color.Gray);
+                    dramEllipse(picBoxDriveableAxis[(int)i], System.Drawing.Color.Gray);
                 }
                 else
                 {
-                    dramEllipse(picBoxAlrmwarnAxis[(int)i], System.Drawing.Color.Green);
+                    dramEllipse(picBoxDriveableAxis[(int)i], System.Drawing.Color.Green);
                 }
             }
         }
@@ -561,7 +561,7 @@ namespace MotorContor
             // are toggled below change.
             float data = Global.motorCtrl.GetStatuevalue("Drive_able");
 
-            System.Windows.Forms.CheckBox[] checkBoxAlrmwarnAxis = new System.Windows.Forms.CheckBox[8] { checkBoxAxisX,checkBoxAxisY,checkBoxAxisZ,
+            System.Windows.Forms.CheckBox[] checkBoxAxis = new System.Windows.Forms.CheckBox[8] { checkBoxAxisX,checkBoxAxisY,checkBoxAxisZ,
                 checkBoxAxisA,checkBoxAxisRx, checkBoxAxisRy,checkBoxAxisRz,checkBoxAxisRa};
 
 
@@ -569,7 +569,7 @@ namespace MotorContor
             {
                 // The check boxes are indexed by the AxisEnum value, so their order must match the
                 // enum from AxisX to AxisRa.
-                if (checkBoxAlrmwarnAxis[(int)i].Checked)
+                if (checkBoxAxis[(int)i].Checked)
                 {
                     // A checked box flips that axis's enable bit: a clear bit is set and a set bit
                     // is cleared. For example, with data 0x05 and AxisZ (bit 2) checked, 0x05 &

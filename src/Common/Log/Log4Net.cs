@@ -181,9 +181,6 @@ namespace Common.Log
 
                     break;
             }
-            // Built but never used; files go directly into LogPath, named by day and module.
-            var directoryName = string.Format(@"{0}\{1}", LogPath, subFolderName);
-
             // One file per day per module, e.g. LogPath\2024-01-31_Client.log for Collect.
             var logFilePath = Path.Combine(LogPath, string.Format("{0}_{1}.{2}", DateTime.Now.ToString("yyyy-MM-dd"), subFolderName, "log"));
             //日志信息

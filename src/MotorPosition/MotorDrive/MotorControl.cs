@@ -49,7 +49,7 @@ namespace MotorPosition.MotorDrive
                     bReturn = true;
                 }
             }
-            catch (Exception ex) { }
+            catch (Exception) { }
             return bReturn;
         }
         /// <summary>
@@ -64,10 +64,10 @@ namespace MotorPosition.MotorDrive
                 cszmcaux.zmcaux.ZAux_Close(_gHandle);
                 // Resetting to zero is what makes the IntPtr.Zero guards in the other methods
                 // treat the axis calls as disconnected.
-                _gHandle = (IntPtr)0;
+                _gHandle = IntPtr.Zero;
                 bReturn = true;
             }
-            catch (Exception ex) { }
+            catch (Exception) { }
             return bReturn;
         }
 
@@ -139,29 +139,28 @@ namespace MotorPosition.MotorDrive
                     cszmcaux.zmcaux.ZAux_Direct_GetPwmFreq(_gHandle, channel, ref freqValue);
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
             return freqValue;
         }
         /// <summary>
-        /// Reads the duty value, not the frequency; the local name is reused from GetPWMFreq.
         /// Returns 0 when disconnected or on failure.
         /// </summary>
         public float GetPWMDuty(int channel)
         {
-            float freqValue = 0;
+            float dutyValue = 0;
             try
             {
                 if (_gHandle.ToInt64() != 0)
                 {
-                    cszmcaux.zmcaux.ZAux_Direct_GetPwmDuty(_gHandle, channel, ref freqValue);
+                    cszmcaux.zmcaux.ZAux_Direct_GetPwmDuty(_gHandle, channel, ref dutyValue);
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
-            return freqValue;
+            return dutyValue;
         }
         /// <summary>
         /// 设置电机参数
@@ -195,18 +194,18 @@ namespace MotorPosition.MotorDrive
         /// <returns></returns>
         public float GetStatuevalue(string Statue)
         {
-            float vrtuisValue = 0;
+            float variableValue = 0;
             try
             {
                 if (_gHandle.ToInt64() != 0)
                 {
-                    cszmcaux.zmcaux.ZAux_Direct_GetVariablef(_gHandle, Statue, ref vrtuisValue);
+                    cszmcaux.zmcaux.ZAux_Direct_GetVariablef(_gHandle, Statue, ref variableValue);
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
-            return vrtuisValue;
+            return variableValue;
         }
         /// <summary>
         /// 修改变量的值
@@ -222,7 +221,7 @@ namespace MotorPosition.MotorDrive
                     cszmcaux.zmcaux.ZAux_Direct_SetUserVar(_gHandle, Statue, Statuevalue);
                 }
             }
-            catch (Exception ex) { }
+            catch (Exception) { }
         }
         /// <summary>
         /// Returns true when the idle flag reads 0. When disconnected or on failure the flag stays
@@ -251,18 +250,18 @@ namespace MotorPosition.MotorDrive
         /// <returns></returns>
         public uint GetInstate(int io)
         {
-            uint strarr = 0;
+            uint level = 0;
             try
             {
                 if (_gHandle != IntPtr.Zero)
                 {
-                    cszmcaux.zmcaux.ZAux_Direct_GetIn(_gHandle, io, ref strarr);
+                    cszmcaux.zmcaux.ZAux_Direct_GetIn(_gHandle, io, ref level);
                 }
             }
             catch
             {
             }
-            return strarr;
+            return level;
         }
         /// <summary>
         /// 获取轴状态
@@ -279,7 +278,7 @@ namespace MotorPosition.MotorDrive
                     cszmcaux.zmcaux.ZAux_Direct_GetAxisStatus(_gHandle, axis, ref status);
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
             return status;
@@ -566,19 +565,16 @@ namespace MotorPosition.MotorDrive
         /// <returns></returns>
         public int MotorGetAxisEnable(int axis)
         {
-            bool bReturn = false;
             int piValue = 0;
             try
             {
                 if (_gHandle != IntPtr.Zero)
                 {
                     cszmcaux.zmcaux.ZAux_Direct_GetAxisEnable(_gHandle, axis, ref piValue);
-                    bReturn = true;
                 }
             }
             catch
             {
-                bReturn = false;
             }
             return piValue;
         }
@@ -754,19 +750,15 @@ namespace MotorPosition.MotorDrive
         /// </summary>
         public int GetAxisFwdlimitIn(int axis)
         {
-            int result;
             int fwdlimit = -1;
             cszmcaux.zmcaux.ZAux_Direct_GetFwdIn(_gHandle, axis, ref fwdlimit);
-            result = fwdlimit;
-            return result;
+            return fwdlimit;
         }
         public int GetAxisRevlimitIn(int axis)
         {
-            int result;
             int revline = -1;
             cszmcaux.zmcaux.ZAux_Direct_GetRevIn(_gHandle, axis, ref revline);
-            result = revline;
-            return result;
+            return revline;
         }
         /// <summary>
         /// 回零
@@ -776,7 +768,7 @@ namespace MotorPosition.MotorDrive
         public bool MotorResetHome(int axis, int mode)
         {
             bool bReturn = false;
-            // Starts at 1, so a failed type read takes the non-65 path.
+            // Starts at 1, so a failed type read takes the non-EtherCAT path.
             int AxisType = 1;
 
             try
@@ -784,7 +776,7 @@ namespace MotorPosition.MotorDrive
                 if (_gHandle != IntPtr.Zero)
                 {
                         cszmcaux.zmcaux.ZAux_Direct_GetAtype(_gHandle, axis, ref AxisType);
-                        if (AxisType == 65)//virtual axis
+                        if (AxisType == (int)MotorAtype.PulseECAT)//EtherCAT axis
                         {
                             // Limit inputs are unset with -1 before the bus homing call, so the
                             // limits stay cleared afterwards.
@@ -1013,8 +1005,7 @@ namespace MotorPosition.MotorDrive
                     // set.
                     if (limitinNum >= 0)
                     {
-                        uint number2 = (uint)(status & 32);
-                        if (number2 != 0u)
+                        if ((status & (int)MotorAxisState.NegativeLimit) != 0)
                         {
                             stateValue |= 1;
                             // The input level read into limitstate is not used; only the status
@@ -1026,8 +1017,7 @@ namespace MotorPosition.MotorDrive
                     limitIn.Add(limitinNum);
                     if (limitinNum >= 0)
                     {
-                        uint number2 = (uint)(status & 16);
-                        if (number2 != 0u)
+                        if ((status & (int)MotorAxisState.PositiveLimit) != 0)
                         {
                             stateValue |= 4;
                             cszmcaux.zmcaux.ZAux_Direct_GetIn(_gHandle, limitinNum, ref limitstate);
@@ -1062,8 +1052,7 @@ namespace MotorPosition.MotorDrive
                     limitIn.Add(limitinNum);
                     if (limitinNum >= 0)
                     {
-                        uint number2 = (uint)(status & 4194304);
-                        if (number2 != 0)
+                        if ((status & 4194304) != 0)
                         {
                             stateValue |= 8;
                         }
