@@ -411,7 +411,7 @@ namespace MotorContor
                     // The resource name is built from the current index, so backgrounds are
                     // expected as embedded resources named MotorContor.Skin.N.jpg. With the modulo
                     // below, N runs 1 through 7 before the index wraps to 0.
-                    Back = (Image)ImageObject.GetResBitmap(string.Format("MotorContor.Skin.{0}.jpg",
+                    Back = ImageObject.GetResBitmap(string.Format("MotorContor.Skin.{0}.jpg",
                         backIndex));
                     Opacity = SkinOpacity = 1;
                     // This wraps to 0 after 7. The next Ctrl+B then takes the branch above, which
