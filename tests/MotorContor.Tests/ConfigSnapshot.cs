@@ -74,19 +74,8 @@ namespace MotorContor.Tests
             Config.AppConfig.Config.trackBarvalue2 = _trackBars[1];
             Config.AppConfig.Config.trackBarvalue3 = _trackBars[2];
             // Saving threads write the file once per value; put it back once they have finished.
-            Ui.WaitUntil(() =>
-            {
-                try
-                {
-                    File.WriteAllText(ConfigFile, _text);
-                    Ui.Pump(300);
-                    return File.ReadAllText(ConfigFile) == _text;
-                }
-                catch (IOException)
-                {
-                    return false;
-                }
-            });
+            Settled();
+            File.WriteAllText(ConfigFile, _text);
             XmlHelper.SetXmlDocument(Config.AppConfig.XmlPath);
         }
     }

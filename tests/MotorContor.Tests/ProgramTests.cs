@@ -243,8 +243,7 @@ namespace MotorContor.Tests
                 GCodeAnalysis.analysisCmd("G01 X1");
                 Assert.False(Global.motorCtrl.GetAxisIsRun(0));
                 Assert.Equal(0f, Global.motorCtrl.GetAxisCurPos(0));
-                string log = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Log", DateTime.Now.ToString("yyyy-MM-dd") + "_Other.log");
-                string text = File.ReadAllText(log, System.Text.Encoding.Default);
+                string text = SettingsTests.LogText("Other");
                 Assert.Contains("G00 X1 F40 Q2 F40", text);
                 Assert.Contains("G01 X1", text);
             }

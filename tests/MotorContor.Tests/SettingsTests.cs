@@ -12,7 +12,8 @@ namespace MotorContor.Tests
 {
     public class SettingsTests
     {
-        private static string LogText(string module)
+        /// <summary>Today's log of a module, empty when there is none.</summary>
+        internal static string LogText(string module)
         {
             string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Log", DateTime.Now.ToString("yyyy-MM-dd") + "_" + module + ".log");
             return File.Exists(file) ? File.ReadAllText(file, Encoding.Default) : string.Empty;

@@ -1,5 +1,3 @@
-using System.IO;
-using System.Xml;
 using Xunit;
 
 namespace MotorContor.Tests
@@ -9,10 +7,8 @@ namespace MotorContor.Tests
         [Fact]
         public void MainWindowShowsAxisNamesAndAddressFromConfig()
         {
-            XmlDocument config = new XmlDocument();
-            config.Load(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "Config", "Config.xml"));
-            string rxName = config.SelectSingleNode("/Configuration/CtrlParameter/AxisRx/Axisname").InnerText;
-            string address = config.SelectSingleNode("/Configuration/CtrlParameter/IPAdder").InnerText;
+            string rxName = ConfigSnapshot.Saved("AxisRx/Axisname");
+            string address = ConfigSnapshot.Saved("IPAdder");
 
             using (MainForm form = Ui.OpenMainForm())
             {
