@@ -127,10 +127,10 @@ namespace cszmcaux
             }
             switch (name)
             {
-                case "IN": return ReadItem(_inputs.Select(i => (double)i).ToArray(), index, out value);
-                case "OP": return ReadItem(_outputs.Select(o => (double)o).ToArray(), index, out value);
-                case "PWM_FREQ": return ReadItem(_pwmFreq, index, out value);
-                case "PWM_DUTY": return ReadItem(_pwmDuty, index, out value);
+                case "IN": return ReadItem(index, InputCount, i => _inputs[i], out value);
+                case "OP": return ReadItem(index, OutputCount, i => _outputs[i], out value);
+                case "PWM_FREQ": return ReadItem(index, PwmCount, i => _pwmFreq[i], out value);
+                case "PWM_DUTY": return ReadItem(index, PwmCount, i => _pwmDuty[i], out value);
                 case "IP_ADDRESS":
                     byte[] b = _connections[handle.ToInt64()].GetAddressBytes();
                     value = (long)b[0] | ((long)b[1] << 8) | ((long)b[2] << 16) | ((long)b[3] << 24);
@@ -203,11 +203,11 @@ namespace cszmcaux
             ["IDLE"] = new AxisValue { Get = (c, i) => c.IsIdle(i) ? -1 : 0 },
         };
 
-        private static int ReadItem(double[] items, int index, out double value)
+        private static int ReadItem(int index, int count, Func<int, double> read, out double value)
         {
             value = 0;
-            if (index < 0 || index >= items.Length) return ErrParameter;
-            value = items[index];
+            if (index < 0 || index >= count) return ErrParameter;
+            value = read(index);
             return Ok;
         }
 
